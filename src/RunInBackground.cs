@@ -1,0 +1,10 @@
+using UnityEngine;
+
+public class RunInBackground : MonoBehaviour
+{
+    void Awake()
+    {
+        // The app stops updating while it is not in focus.
+        Application.runInBackground = false;
+    }
+}
