@@ -4,7 +4,7 @@ public class RunInBackground : MonoBehaviour
 {
     void Awake()
     {
-        // The app stops updating while it is not in focus.
-        Application.runInBackground = false;
+        // The app keeps updating while it is not in focus.
+        Application.runInBackground = true;
     }
 }

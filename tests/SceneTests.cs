@@ -1,7 +1,8 @@
+using UnityEngine;
 using UnityEngine.SceneManagement;
 using Xunit;
 
-/// <summary>Loading a scene from the build list.</summary>
+/// <summary>Loading a scene from the build list, and what scene 0 sets as it starts.</summary>
 public class SceneTests
 {
     [Fact]
@@ -30,5 +31,15 @@ public class SceneTests
 
         Assert.Equal(0, SceneManager.GetActiveScene().buildIndex);
         Assert.Same(title, Host.Find("Title"));
+    }
+
+    [Fact]
+    public void RunInBackgroundKeepsTheAppRunningOnceSceneZeroHasStarted()
+    {
+        Application.runInBackground = false;
+
+        Host.Start();
+
+        Assert.True(Application.runInBackground);
     }
 }
