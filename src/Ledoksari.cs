@@ -18,8 +18,7 @@ public class Ledoksari : MonoBehaviour
     }
     public void Aktifkan()
     {
-        // Title and Teks need a Text component; this is the longest history, so the Teks box must
-        // fit it.
+        // Title and Teks need a Text component; the Teks box must fit this long history.
         ActivateGambar();
         Title.GetComponent<Text>().text = "Pasarean Ledoksari";
         Teks.GetComponent<Text>().text = 

@@ -18,7 +18,7 @@ public class Madaran : MonoBehaviour
     }
     public void Aktifkan()
     {
-        // Title and Teks need a Text component; the four-sentence history needs a Teks box large
+        // Title and Teks need a Text component; the five-sentence history needs a Teks box large
         // enough to show it whole.
         ActivateGambar();
         Title.GetComponent<Text>().text = "Gedong Madaran";
